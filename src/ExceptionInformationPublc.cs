@@ -1,0 +1,225 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using Microsoft.Win32;
+
+namespace CustomClassLibrary
+{
+    /// <summary>
+    /// 以xml格式存储异常信息
+    /// </summary>
+    internal class ExceptionInformationXML
+    {
+        /// <summary>
+        /// 读取异常信息
+        /// </summary>
+        /// <returns>返回异常信息集合</returns>
+        public List<ExceptionTypeInfo> ReadXmlFile()
+        {
+            List<ExceptionTypeInfo> listInfo = new List<ExceptionTypeInfo>();
+            XmlDocument myDocument = new XmlDocument();
+            if(File.Exists("AbnormalInfo.xml"))
+                myDocument.Load("AbnormalInfo.xml");   //装载xml文档
+            else return listInfo;
+
+            XmlNodeList myNodeList = myDocument.SelectNodes("/Table/row");   //读取指定的节点以及子节点的值
+            foreach (XmlNode myNode in myNodeList)    
+            {
+                ExceptionTypeInfo Info2 = new ExceptionTypeInfo();
+                XmlElement xe = (XmlElement)myNode;
+                XmlNodeList nodeList = xe.ChildNodes; //ChildNodes包含元素的所有子节点
+                Info2.ExceptionType = nodeList.Item(0).InnerText;
+                Info2.ExceptionCoding = nodeList.Item(1).InnerText;
+                Info2.ExceptionInformation = nodeList.Item(2).InnerText;
+                Info2.ExceptionPosition = nodeList.Item(3).InnerText;
+                Info2.ExceptionMethod = nodeList.Item(4).InnerText;
+                Info2.StartTime = Convert.ToDateTime(nodeList.Item(5).InnerText);
+                Info2.VersionNumber = nodeList.Item(6).InnerText;
+                listInfo.Add(Info2);
+            }
+            return listInfo;
+        }
+
+        /// <summary>
+        /// 建立一个异常信息信息的文档
+        /// </summary>
+        public void CreateXmlFile()
+        {
+            XmlDocument xmlDocument = new XmlDocument();
+            XmlDeclaration xmlDeclaration = xmlDocument.CreateXmlDeclaration("1.0", "utf-8", null);
+            XmlElement root = xmlDocument.DocumentElement;
+            xmlDocument.InsertBefore(xmlDeclaration, root);
+            XmlElement student = xmlDocument.CreateElement("Table");
+            XmlElement row = xmlDocument.CreateElement("row");
+            XmlElement userName = xmlDocument.CreateElement("ExceptionType");
+            userName.InnerText = "";
+            row.AppendChild(userName);
+            XmlElement passsword = xmlDocument.CreateElement("ExceptionCoding");
+            passsword.InnerText = "";
+            row.AppendChild(passsword);
+            XmlElement exceptionInformation = xmlDocument.CreateElement("ExceptionInformation");
+            exceptionInformation.InnerText = "";
+            row.AppendChild(exceptionInformation);
+            XmlElement exceptionPosition = xmlDocument.CreateElement("ExceptionPosition");
+            exceptionPosition.InnerText ="";
+            row.AppendChild(exceptionPosition);
+            XmlElement exceptionMethod = xmlDocument.CreateElement("ExceptionMethod");
+            exceptionMethod.InnerText ="";
+            row.AppendChild(exceptionMethod);
+            XmlElement startTime =  xmlDocument.CreateElement("StartTime");
+            startTime.InnerText = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            row.AppendChild(startTime);
+            XmlElement version = xmlDocument.CreateElement("VersionNumber");
+            version.InnerText = GetVersionNumber();
+            row.AppendChild(version);
+            student.AppendChild(row);
+            xmlDocument.AppendChild(student);
+
+            try
+            {
+                xmlDocument.Save("AbnormalInfo.xml");   //保存为文档
+            }
+            catch (Exception ee)
+            {
+                Error.SaveErrorToLoacl(ee);
+            }
+        }
+
+        public void CreateXmlFileInfo(Exception ex)
+        {
+
+            try
+            {
+                if (!File.Exists("AbnormalInfo.xml"))
+                {
+                    CreateXmlFile();
+                }
+                XmlDocument myDocument = new XmlDocument();
+                myDocument.Load("AbnormalInfo.xml");   //装载xml文档
+                XmlNodeList myNodeList = myDocument.SelectNodes("/Table/row");   //读取指定的节点以及子节点的值
+                foreach (XmlNode myNode in myNodeList)
+                {
+                    XmlElement xe = (XmlElement)myNode;
+                    XmlNodeList nodeList = xe.ChildNodes; //ChildNodes包含元素的所有子节点
+                    nodeList.Item(0).InnerText = ex.GetType().Name;
+                    nodeList.Item(1).InnerText = ex.HResult.ToString();
+                    nodeList.Item(2).InnerText =ex.Message;
+                    nodeList.Item(3).InnerText =ex.StackTrace;
+                    nodeList.Item(4).InnerText = ex.TargetSite.ToString();
+                    nodeList.Item(5).InnerText = System.DateTime.Now.ToString("yyyy年MM月dd日 hh时mm分ss秒");
+                    nodeList.Item(6).InnerText = GetVersionNumber();
+                }
+                myDocument.Save("AbnormalInfo.xml");   //保存为文档
+            }
+            catch (Exception ee)
+            {
+                CreateXmlFileInfo(ee);
+            }
+
+        }
+
+        /// <summary>
+        /// 返回版本号
+        /// </summary>
+        /// <returns></returns>
+        string GetVersionNumber()
+        {
+            string version = "";
+            return version;
+        }
+    }
+
+    /// <summary>
+    /// 异常类型
+    /// </summary>
+    public class ExceptionTypeInfo
+    {
+        /// <summary>
+        /// 异常类型
+        /// </summary>
+        private string exceptionType = "";
+
+        public string ExceptionType
+        {
+            get { return exceptionType; }
+            set { exceptionType = value; }
+        }
+        /// <summary>
+        /// 异常编码
+        /// </summary>
+        private string exceptionCoding = "";
+
+        public string ExceptionCoding
+        {
+            get { return exceptionCoding; }
+            set { exceptionCoding = value; }
+        }
+        /// <summary>
+        /// 异常信息
+        /// </summary>
+        private string exceptionInformation = "";
+
+        public string ExceptionInformation
+        {
+            get { return exceptionInformation; }
+            set { exceptionInformation = value; }
+        }
+        /// <summary>
+        /// 异常位置
+        /// </summary>
+        private string exceptionPosition = "";
+
+        public string ExceptionPosition
+        {
+            get { return exceptionPosition; }
+            set { exceptionPosition = value; }
+        }
+        /// <summary>
+        /// 异常方法
+        /// </summary>
+        private string exceptionMethod = "";
+
+        public string ExceptionMethod
+        {
+            get { return exceptionMethod; }
+            set { exceptionMethod = value; }
+        }
+        /// <summary>
+        /// 异常产生时间
+        /// </summary>
+        private DateTime startTime = System.DateTime.Now;
+
+        public DateTime StartTime
+        {
+            get { return startTime; }
+            set { startTime = value; }
+        }
+        /// <summary>
+        /// 版本号
+        /// </summary>
+        private string versionNumber = "";
+
+        public string VersionNumber
+        {
+            get { return versionNumber; }
+            set { versionNumber = value; }
+        }
+    }
+    /// <summary>
+    /// 异常信息集合
+    /// </summary>
+    public class ListExceptionInfo
+    {
+        /// <summary>
+        /// 异常信息集合
+        /// </summary>
+        private List<ExceptionTypeInfo> typeInfos;
+
+        public List<ExceptionTypeInfo> TypeInfos
+        {
+            get { return typeInfos; }
+            set { typeInfos = value; }
+        }
+    }
+}
