@@ -75,9 +75,7 @@ namespace CustomClassLibrary
 
         public static String GetMd5(String DataValue)
         {
-            string cl = "";
-
-            return cl;
+            return WJMD5.GetMd5Str32(DataValue);
         }
     }
 }

@@ -25,5 +25,12 @@ namespace CustomClassLibrary.Tests
             Assert.Equal("", EncryptDecrypt.Decrypt("not base64 !"));
             Assert.Equal("", EncryptDecrypt.Decrypt(EncryptDecrypt.Encrypt(Text, CallerKey)));
         }
+
+        [Fact]
+        public void Md5OfAbcIsTheSameThroughBothCalls()
+        {
+            Assert.Equal("900150983cd24fb0d6963f7d28e17f72", WJMD5.GetMd5Str32("abc"));
+            Assert.Equal("900150983cd24fb0d6963f7d28e17f72", EncryptDecrypt.GetMd5("abc"));
+        }
     }
 }
