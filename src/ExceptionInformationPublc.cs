@@ -107,7 +107,7 @@ namespace CustomClassLibrary
                     nodeList.Item(2).InnerText =ex.Message;
                     nodeList.Item(3).InnerText =ex.StackTrace;
                     nodeList.Item(4).InnerText = ex.TargetSite.ToString();
-                    nodeList.Item(5).InnerText = System.DateTime.Now.ToString("yyyy年MM月dd日 hh时mm分ss秒");
+                    nodeList.Item(5).InnerText = System.DateTime.Now.ToString("yyyy年MM月dd日 HH时mm分ss秒");
                     nodeList.Item(6).InnerText = GetVersionNumber();
                 }
                 myDocument.Save("AbnormalInfo.xml");   //保存为文档
@@ -125,8 +125,7 @@ namespace CustomClassLibrary
         /// <returns></returns>
         string GetVersionNumber()
         {
-            string version = "";
-            return version;
+            return typeof(ExceptionInformationXML).Assembly.GetName().Version.ToString();
         }
     }
 
