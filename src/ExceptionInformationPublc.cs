@@ -12,6 +12,12 @@ namespace CustomClassLibrary
     internal class ExceptionInformationXML
     {
         /// <summary>
+        /// 正在记录写日志本身的异常时为true，此时再失败不再记录，避免无限递归
+        /// </summary>
+        [ThreadStatic]
+        static bool loggingFailure;
+
+        /// <summary>
         /// 读取异常信息
         /// </summary>
         /// <returns>返回异常信息集合</returns>
@@ -82,7 +88,12 @@ namespace CustomClassLibrary
             }
             catch (Exception ee)
             {
-                Error.SaveErrorToLoacl(ee);
+                if (!loggingFailure)
+                {
+                    loggingFailure = true;
+                    Error.SaveErrorToLoacl(ee);
+                    loggingFailure = false;
+                }
             }
         }
 
@@ -97,7 +108,10 @@ namespace CustomClassLibrary
                 }
                 XmlDocument myDocument = new XmlDocument();
                 myDocument.Load("AbnormalInfo.xml");   //装载xml文档
-                XmlNodeList myNodeList = myDocument.SelectNodes("/Table/row");   //读取指定的节点以及子节点的值
+                XmlNode lastRow = myDocument.SelectSingleNode("/Table/row[last()]");
+                if (lastRow.FirstChild.InnerText != "")   //已有异常记录时追加一行，不覆盖原记录
+                    myDocument.DocumentElement.AppendChild(lastRow.CloneNode(true));
+                XmlNodeList myNodeList = myDocument.SelectNodes("/Table/row[last()]");   //读取最后一行以及子节点的值
                 foreach (XmlNode myNode in myNodeList)
                 {
                     XmlElement xe = (XmlElement)myNode;
@@ -114,7 +128,12 @@ namespace CustomClassLibrary
             }
             catch (Exception ee)
             {
-                CreateXmlFileInfo(ee);
+                if (!loggingFailure)
+                {
+                    loggingFailure = true;
+                    CreateXmlFileInfo(ee);
+                    loggingFailure = false;
+                }
             }
 
         }

@@ -18,13 +18,26 @@ namespace CustomClassLibrary.Tests
             }
         }
 
-        [Fact]
-        public void LoggedExceptionReadsBackWithItsTimeAndVersionAndTheNextReplacesIt()
+        static void InTempDirectory(Action test)
         {
             string before = Directory.GetCurrentDirectory();
             string dir = Directory.CreateTempSubdirectory().FullName;
             Directory.SetCurrentDirectory(dir);
             try
+            {
+                test();
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(before);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void LoggedExceptionReadsBackWithItsTimeAndVersionAndTheNextIsAddedAfterIt()
+        {
+            InTempDirectory(() =>
             {
                 Assert.Empty(new Error().SaveErrorToServer());
 
@@ -37,13 +50,24 @@ namespace CustomClassLibrary.Tests
                 Assert.Equal(typeof(Error).Assembly.GetName().Version.ToString(), info.VersionNumber);
 
                 Fail("second");
-                Assert.Equal("second", Assert.Single(new Error().SaveErrorToServer()).ExceptionInformation);
-            }
-            finally
+                Assert.Equal(new[] { "first", "second" }, new Error().SaveErrorToServer().ConvertAll(i => i.ExceptionInformation));
+            });
+        }
+
+        [Fact]
+        public void LoggingReturnsWhenTheLogCannotBeLoadedOrSaved()
+        {
+            InTempDirectory(() =>
             {
-                Directory.SetCurrentDirectory(before);
-                Directory.Delete(dir, true);
-            }
+                File.WriteAllText("AbnormalInfo.xml", "not xml");
+                Fail("malformed log");
+                Assert.Equal("not xml", File.ReadAllText("AbnormalInfo.xml"));
+
+                File.Delete("AbnormalInfo.xml");
+                Directory.CreateDirectory("AbnormalInfo.xml");
+                Fail("log path is a folder");
+                Assert.Empty(Directory.GetFileSystemEntries("AbnormalInfo.xml"));
+            });
         }
     }
 }
