@@ -32,17 +32,16 @@ namespace CustomClassLibrary
             XmlNodeList myNodeList = myDocument.SelectNodes("/Table/row");   //读取指定的节点以及子节点的值
             foreach (XmlNode myNode in myNodeList)    
             {
-                ExceptionTypeInfo Info2 = new ExceptionTypeInfo();
-                XmlElement xe = (XmlElement)myNode;
-                XmlNodeList nodeList = xe.ChildNodes; //ChildNodes包含元素的所有子节点
-                Info2.ExceptionType = nodeList.Item(0).InnerText;
-                Info2.ExceptionCoding = nodeList.Item(1).InnerText;
-                Info2.ExceptionInformation = nodeList.Item(2).InnerText;
-                Info2.ExceptionPosition = nodeList.Item(3).InnerText;
-                Info2.ExceptionMethod = nodeList.Item(4).InnerText;
-                Info2.StartTime = Convert.ToDateTime(nodeList.Item(5).InnerText);
-                Info2.VersionNumber = nodeList.Item(6).InnerText;
-                listInfo.Add(Info2);
+                ExceptionTypeInfo info = new ExceptionTypeInfo();
+                XmlNodeList nodeList = myNode.ChildNodes; //ChildNodes包含元素的所有子节点
+                info.ExceptionType = nodeList.Item(0).InnerText;
+                info.ExceptionCoding = nodeList.Item(1).InnerText;
+                info.ExceptionInformation = nodeList.Item(2).InnerText;
+                info.ExceptionPosition = nodeList.Item(3).InnerText;
+                info.ExceptionMethod = nodeList.Item(4).InnerText;
+                info.StartTime = Convert.ToDateTime(nodeList.Item(5).InnerText);
+                info.VersionNumber = nodeList.Item(6).InnerText;
+                listInfo.Add(info);
             }
             return listInfo;
         }
@@ -56,14 +55,14 @@ namespace CustomClassLibrary
             XmlDeclaration xmlDeclaration = xmlDocument.CreateXmlDeclaration("1.0", "utf-8", null);
             XmlElement root = xmlDocument.DocumentElement;
             xmlDocument.InsertBefore(xmlDeclaration, root);
-            XmlElement student = xmlDocument.CreateElement("Table");
+            XmlElement table = xmlDocument.CreateElement("Table");
             XmlElement row = xmlDocument.CreateElement("row");
-            XmlElement userName = xmlDocument.CreateElement("ExceptionType");
-            userName.InnerText = "";
-            row.AppendChild(userName);
-            XmlElement passsword = xmlDocument.CreateElement("ExceptionCoding");
-            passsword.InnerText = "";
-            row.AppendChild(passsword);
+            XmlElement exceptionType = xmlDocument.CreateElement("ExceptionType");
+            exceptionType.InnerText = "";
+            row.AppendChild(exceptionType);
+            XmlElement exceptionCoding = xmlDocument.CreateElement("ExceptionCoding");
+            exceptionCoding.InnerText = "";
+            row.AppendChild(exceptionCoding);
             XmlElement exceptionInformation = xmlDocument.CreateElement("ExceptionInformation");
             exceptionInformation.InnerText = "";
             row.AppendChild(exceptionInformation);
@@ -79,8 +78,8 @@ namespace CustomClassLibrary
             XmlElement version = xmlDocument.CreateElement("VersionNumber");
             version.InnerText = GetVersionNumber();
             row.AppendChild(version);
-            student.AppendChild(row);
-            xmlDocument.AppendChild(student);
+            table.AppendChild(row);
+            xmlDocument.AppendChild(table);
 
             try
             {
@@ -114,8 +113,7 @@ namespace CustomClassLibrary
                 XmlNodeList myNodeList = myDocument.SelectNodes("/Table/row[last()]");   //读取最后一行以及子节点的值
                 foreach (XmlNode myNode in myNodeList)
                 {
-                    XmlElement xe = (XmlElement)myNode;
-                    XmlNodeList nodeList = xe.ChildNodes; //ChildNodes包含元素的所有子节点
+                    XmlNodeList nodeList = myNode.ChildNodes; //ChildNodes包含元素的所有子节点
                     nodeList.Item(0).InnerText = ex.GetType().Name;
                     nodeList.Item(1).InnerText = ex.HResult.ToString();
                     nodeList.Item(2).InnerText =ex.Message;
