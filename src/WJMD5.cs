@@ -9,7 +9,6 @@ namespace CustomClassLibrary
     {
         public static string GetMd5Str32(string text)
         {
-            string pwd;
             try
             {
                 using (MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider())
@@ -22,8 +21,7 @@ namespace CustomClassLibrary
                     {
                         sb.Append(md5source[i].ToString("x2"));  //ToString("x2")2位小写
                     }
-                    pwd = sb.ToString().ToLower();
-                    return pwd;
+                    return sb.ToString().ToLower();
                 }
             }
             catch
