@@ -28,9 +28,9 @@ namespace CustomClassLibrary
         /// <returns></returns>
         public static string PackingJson(object obj)
         {
-                   DataContractJsonSerializer bf = new DataContractJsonSerializer(obj.GetType());
+            DataContractJsonSerializer serializer = new DataContractJsonSerializer(obj.GetType());
             Stream m = new MemoryStream();
-            bf.WriteObject(m, obj);
+            serializer.WriteObject(m, obj);
             m.Position = 0;
             StreamReader sr = new StreamReader(m);
             return sr.ReadToEnd();
