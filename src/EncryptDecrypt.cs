@@ -55,7 +55,7 @@ namespace CustomClassLibrary
                 }
 
                 byte[] keyArray = Encoding.UTF8.GetBytes(_aeskey);
-                byte[] toEncryptArray = Convert.FromBase64String(value);
+                byte[] toDecryptArray = Convert.FromBase64String(value);
 
                 var rDel = new System.Security.Cryptography.RijndaelManaged();
                 rDel.Key = keyArray;
@@ -63,7 +63,7 @@ namespace CustomClassLibrary
                 rDel.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
 
                 System.Security.Cryptography.ICryptoTransform cTransform = rDel.CreateDecryptor();
-                byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
+                byte[] resultArray = cTransform.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
 
                 return Encoding.UTF8.GetString(resultArray);
             }
