@@ -127,7 +127,7 @@ namespace CustomClassLibrary.Models.DAL
                     model.TerReminderDateTime = DateTime.Parse(row["TerReminderDateTime"].ToString());
                     // Keeps only the calendar day, with the time set to midnight.
                     model.TerReminderDate = Convert.ToDateTime(Convert.ToDateTime(row["TerReminderDateTime"]).ToString("yyyy-MM-dd"));
-                    model.TerReminderDateTimes = Convert.ToDateTime(Convert.ToDateTime(row["TerReminderDateTime"]).ToString("HH: mm:ss"));
+                    model.TerReminderDateTimes = Convert.ToDateTime(Convert.ToDateTime(row["TerReminderDateTime"]).ToString("HH:mm:ss"));
                 }
                 if (row["SMSReminderDateTime"] != null && row["SMSReminderDateTime"].ToString() != "")
                 {
