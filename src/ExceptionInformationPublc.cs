@@ -109,19 +109,15 @@ namespace CustomClassLibrary
                 myDocument.Load("AbnormalInfo.xml");   //装载xml文档
                 XmlNode lastRow = myDocument.SelectSingleNode("/Table/row[last()]");
                 if (lastRow.FirstChild.InnerText != "")   //已有异常记录时追加一行，不覆盖原记录
-                    myDocument.DocumentElement.AppendChild(lastRow.CloneNode(true));
-                XmlNodeList myNodeList = myDocument.SelectNodes("/Table/row[last()]");   //读取最后一行以及子节点的值
-                foreach (XmlNode myNode in myNodeList)
-                {
-                    XmlNodeList nodeList = myNode.ChildNodes; //ChildNodes包含元素的所有子节点
-                    nodeList.Item(0).InnerText = ex.GetType().Name;
-                    nodeList.Item(1).InnerText = ex.HResult.ToString();
-                    nodeList.Item(2).InnerText =ex.Message;
-                    nodeList.Item(3).InnerText =ex.StackTrace;
-                    nodeList.Item(4).InnerText = ex.TargetSite.ToString();
-                    nodeList.Item(5).InnerText = System.DateTime.Now.ToString("yyyy年MM月dd日 HH时mm分ss秒");
-                    nodeList.Item(6).InnerText = GetVersionNumber();
-                }
+                    lastRow = myDocument.DocumentElement.AppendChild(lastRow.CloneNode(true));
+                XmlNodeList nodeList = lastRow.ChildNodes; //ChildNodes包含元素的所有子节点
+                nodeList.Item(0).InnerText = ex.GetType().Name;
+                nodeList.Item(1).InnerText = ex.HResult.ToString();
+                nodeList.Item(2).InnerText =ex.Message;
+                nodeList.Item(3).InnerText =ex.StackTrace;
+                nodeList.Item(4).InnerText = ex.TargetSite.ToString();
+                nodeList.Item(5).InnerText = System.DateTime.Now.ToString("yyyy年MM月dd日 HH时mm分ss秒");
+                nodeList.Item(6).InnerText = GetVersionNumber();
                 myDocument.Save("AbnormalInfo.xml");   //保存为文档
             }
             catch (Exception ee)
